@@ -19,12 +19,11 @@ namespace WpfApplication2 {
                   RadTabControl sourceControl = item.ParentOfType<RadTabControl>();
                   // The tab must leave its old strip before being added to the new one.
                   sourceControl.Items.Remove(item);
-               }
 
-               // Runs even when the source was not a tab item, so item may be null here.
-               RadTabControl targetControl = e.Options.Destination as RadTabControl;
-               if (targetControl != null) {
-                  targetControl.Items.Add(item);
+                  RadTabControl targetControl = e.Options.Destination as RadTabControl;
+                  if (targetControl != null) {
+                     targetControl.Items.Add(item);
+                  }
                }
             }
         }
